@@ -15,11 +15,9 @@ public class ResourceTests {
 		var typeBytes = kinds.Select(kind => {
 			RuntimeHelpers.RunClassConstructor(kind.TypeHandle);
 			var ids = kind.GetFields(BindingFlags.Public | BindingFlags.Static).Select(f => (int)f.GetValue(null)).ToList();
-			Assert.NotEmpty(ids);
 			Assert.All(ids, id => Assert.Equal(0x7f, id >> 24));
-			Assert.Single(ids.Select(id => (id >> 16) & 0xff).Distinct());
 			Assert.Equal(ids.Count, ids.Distinct().Count());
-			return (ids[0] >> 16) & 0xff;
+			return Assert.Single(ids.Select(id => (id >> 16) & 0xff).Distinct());
 		}).ToList();
 		Assert.Equal(typeBytes.Count, typeBytes.Distinct().Count());
 	}
