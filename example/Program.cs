@@ -1,16 +1,17 @@
 using System;
+using System.Runtime.CompilerServices;
 using WELLATRO.App;
 
 static class Program {
 	
-	static void Show(string kind, string name, int id) {
-		Console.WriteLine($"Resource.{kind}.{name} = 0x{id:x8}");
+	static void Show(int id, [CallerArgumentExpression(nameof(id))] string name = "") {
+		Console.WriteLine($"{name} = 0x{id:x8}");
 	}
 	
 	static void Main() {
-		Show("Layout", "activity_login", Resource.Layout.activity_login);
-		Show("Id", "txtEmail", Resource.Id.txtEmail);
-		Show("String", "quiz_correct", Resource.String.quiz_correct);
-		Show("Drawable", "app_icon", Resource.Drawable.app_icon);
+		Show(Resource.Layout.activity_login);
+		Show(Resource.Id.txtEmail);
+		Show(Resource.String.quiz_correct);
+		Show(Resource.Drawable.app_icon);
 	}
 }
